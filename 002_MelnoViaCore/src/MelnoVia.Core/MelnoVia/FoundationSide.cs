@@ -1,0 +1,12 @@
+namespace MelnoVia;
+
+public enum FoundationSide
+{
+    Unspecified,
+    Start,
+    End,
+    Bottom,
+    Right,
+    Top,
+    Left
+}

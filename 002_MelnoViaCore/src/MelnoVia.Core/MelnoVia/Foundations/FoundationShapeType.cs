@@ -1,0 +1,7 @@
+namespace MelnoVia.Foundations;
+
+public enum FoundationShapeType
+{
+    Rectangle,
+    Circle
+}

@@ -1,0 +1,6 @@
+namespace MelnoVia.Foundations;
+
+internal interface IFoundationShape
+{
+    public FoundationShapeType Type { get; }
+}

@@ -1,0 +1,9 @@
+namespace MelnoVia;
+
+public enum InspectionLevel
+{
+    Unspecified,
+    Relaxed,
+    Normal,
+    Tightened
+}

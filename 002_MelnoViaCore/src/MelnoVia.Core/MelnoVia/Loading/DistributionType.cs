@@ -1,0 +1,11 @@
+namespace MelnoVia.Loading;
+
+public enum DistributionType
+{
+    Unspecified,
+    Point,
+    Node,
+    Line,
+    Surface,
+    Volume
+}

@@ -1,0 +1,11 @@
+namespace MelnoVia.Loading;
+
+public enum DurationClass
+{
+    Unspecified,
+    Permanent,
+    Long,
+    Medium,
+    Short,
+    Instantaneous
+}

@@ -1,0 +1,8 @@
+namespace MelnoVia.Loading;
+
+public enum GeoType
+{
+    Unspecified,
+    Type1,
+    Type2
+}

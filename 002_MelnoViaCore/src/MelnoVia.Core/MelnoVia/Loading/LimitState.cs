@@ -1,0 +1,9 @@
+namespace MelnoVia.Loading;
+
+public enum LimitState
+{
+    Unspecified,
+    Str,
+    Geo,
+    Equ
+}

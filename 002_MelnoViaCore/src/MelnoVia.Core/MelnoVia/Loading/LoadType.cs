@@ -1,0 +1,12 @@
+namespace MelnoVia.Loading;
+
+public enum LoadType
+{
+    Unspecified,
+    Force,
+    Moment,
+    Pressure,
+    BodyForce,
+    Temperature,
+    SoilForce
+}

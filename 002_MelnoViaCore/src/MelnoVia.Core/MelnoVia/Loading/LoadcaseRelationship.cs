@@ -1,0 +1,9 @@
+namespace MelnoVia.Loading;
+
+public enum LoadcaseRelationship
+{
+    Unspecified,
+    Alternative,
+    Simultaneous,
+    Entire
+}

@@ -1,0 +1,8 @@
+namespace MelnoVia.Loading;
+
+public enum ServiceabilityType
+{
+    Unspecified,
+    Short,
+    Long
+}

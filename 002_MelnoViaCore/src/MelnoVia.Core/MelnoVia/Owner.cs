@@ -1,0 +1,6 @@
+namespace MelnoVia;
+
+internal enum Owner
+{
+    Unspecified, Pribedex, User, Office, Company
+}

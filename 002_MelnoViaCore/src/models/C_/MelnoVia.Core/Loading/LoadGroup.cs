@@ -1,0 +1,6 @@
+namespace MelnoVia.Loading;
+
+public class LoadGroup:IdElement,ILoading
+{
+
+}
