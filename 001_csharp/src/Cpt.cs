@@ -134,7 +134,7 @@ namespace Telrerix.Geotechnical.Cpt {
 
     /// <summary>Field number for the "GroundLevelType" field.</summary>
     public const int GroundLevelTypeFieldNumber = 7;
-    private global::Telrerix.Geotechnical.Cpt.GroundLevelType groundLevelType_ = global::Telrerix.Geotechnical.Cpt.GroundLevelType.Cptxy;
+    private global::Telrerix.Geotechnical.Cpt.GroundLevelType groundLevelType_ = global::Telrerix.Geotechnical.Cpt.GroundLevelType.Undef;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public global::Telrerix.Geotechnical.Cpt.GroundLevelType GroundLevelType {
       get { return groundLevelType_; }
@@ -145,7 +145,7 @@ namespace Telrerix.Geotechnical.Cpt {
 
     /// <summary>Field number for the "AnalysisType" field.</summary>
     public const int AnalysisTypeFieldNumber = 8;
-    private global::Telrerix.Geotechnical.Cpt.AnalysisType analysisType_ = global::Telrerix.Geotechnical.Cpt.AnalysisType.Classification;
+    private global::Telrerix.Geotechnical.Cpt.AnalysisType analysisType_ = global::Telrerix.Geotechnical.Cpt.AnalysisType.Unspecified;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public global::Telrerix.Geotechnical.Cpt.AnalysisType AnalysisType {
       get { return analysisType_; }
@@ -376,8 +376,8 @@ namespace Telrerix.Geotechnical.Cpt {
       if (WaterLevel != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(WaterLevel);
       if (LastFricValState != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(LastFricValState);
       if (LastAlphaZValState != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(LastAlphaZValState);
-      if (GroundLevelType != global::Telrerix.Geotechnical.Cpt.GroundLevelType.Cptxy) hash ^= GroundLevelType.GetHashCode();
-      if (AnalysisType != global::Telrerix.Geotechnical.Cpt.AnalysisType.Classification) hash ^= AnalysisType.GetHashCode();
+      if (GroundLevelType != global::Telrerix.Geotechnical.Cpt.GroundLevelType.Undef) hash ^= GroundLevelType.GetHashCode();
+      if (AnalysisType != global::Telrerix.Geotechnical.Cpt.AnalysisType.Unspecified) hash ^= AnalysisType.GetHashCode();
       if (RegionGuid.Length != 0) hash ^= RegionGuid.GetHashCode();
       if (RegionLabel.Length != 0) hash ^= RegionLabel.GetHashCode();
       if (diagram_ != null) hash ^= Diagram.GetHashCode();
@@ -435,11 +435,11 @@ namespace Telrerix.Geotechnical.Cpt {
         output.WriteRawTag(49);
         output.WriteDouble(LastAlphaZValState);
       }
-      if (GroundLevelType != global::Telrerix.Geotechnical.Cpt.GroundLevelType.Cptxy) {
+      if (GroundLevelType != global::Telrerix.Geotechnical.Cpt.GroundLevelType.Undef) {
         output.WriteRawTag(56);
         output.WriteEnum((int) GroundLevelType);
       }
-      if (AnalysisType != global::Telrerix.Geotechnical.Cpt.AnalysisType.Classification) {
+      if (AnalysisType != global::Telrerix.Geotechnical.Cpt.AnalysisType.Unspecified) {
         output.WriteRawTag(64);
         output.WriteEnum((int) AnalysisType);
       }
@@ -524,10 +524,10 @@ namespace Telrerix.Geotechnical.Cpt {
       if (LastAlphaZValState != 0D) {
         size += 1 + 8;
       }
-      if (GroundLevelType != global::Telrerix.Geotechnical.Cpt.GroundLevelType.Cptxy) {
+      if (GroundLevelType != global::Telrerix.Geotechnical.Cpt.GroundLevelType.Undef) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) GroundLevelType);
       }
-      if (AnalysisType != global::Telrerix.Geotechnical.Cpt.AnalysisType.Classification) {
+      if (AnalysisType != global::Telrerix.Geotechnical.Cpt.AnalysisType.Unspecified) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) AnalysisType);
       }
       if (RegionGuid.Length != 0) {
@@ -604,10 +604,10 @@ namespace Telrerix.Geotechnical.Cpt {
       if (other.LastAlphaZValState != 0D) {
         LastAlphaZValState = other.LastAlphaZValState;
       }
-      if (other.GroundLevelType != global::Telrerix.Geotechnical.Cpt.GroundLevelType.Cptxy) {
+      if (other.GroundLevelType != global::Telrerix.Geotechnical.Cpt.GroundLevelType.Undef) {
         GroundLevelType = other.GroundLevelType;
       }
-      if (other.AnalysisType != global::Telrerix.Geotechnical.Cpt.AnalysisType.Classification) {
+      if (other.AnalysisType != global::Telrerix.Geotechnical.Cpt.AnalysisType.Unspecified) {
         AnalysisType = other.AnalysisType;
       }
       if (other.RegionGuid.Length != 0) {

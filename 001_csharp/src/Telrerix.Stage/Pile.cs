@@ -47,12 +47,12 @@ namespace Telrerix.Stage {
 
     /// <summary>Field number for the "reference_point" field.</summary>
     public const int ReferencePointFieldNumber = 1;
-    private global::Ng.Geometry.Point3D referencePoint_;
+    private global::Telrerix.Geometry.Point3D referencePoint_;
     /// <summary>
     /// Reference point specifying location of pile head/toe in 3D.
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public global::Ng.Geometry.Point3D ReferencePoint {
+    public global::Telrerix.Geometry.Point3D ReferencePoint {
       get { return referencePoint_; }
       set {
         referencePoint_ = value;
@@ -61,11 +61,11 @@ namespace Telrerix.Stage {
 
     /// <summary>Field number for the "positions" field.</summary>
     public const int PositionsFieldNumber = 2;
-    private static readonly pb::FieldCodec<global::Ng.Geometry.Point3D> _repeated_positions_codec
-        = pb::FieldCodec.ForMessage(18, global::Ng.Geometry.Point3D.Parser);
-    private readonly pbc::RepeatedField<global::Ng.Geometry.Point3D> positions_ = new pbc::RepeatedField<global::Ng.Geometry.Point3D>();
+    private static readonly pb::FieldCodec<global::Telrerix.Geometry.Point3D> _repeated_positions_codec
+        = pb::FieldCodec.ForMessage(18, global::Telrerix.Geometry.Point3D.Parser);
+    private readonly pbc::RepeatedField<global::Telrerix.Geometry.Point3D> positions_ = new pbc::RepeatedField<global::Telrerix.Geometry.Point3D>();
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public pbc::RepeatedField<global::Ng.Geometry.Point3D> Positions {
+    public pbc::RepeatedField<global::Telrerix.Geometry.Point3D> Positions {
       get { return positions_; }
     }
 
@@ -140,7 +140,7 @@ namespace Telrerix.Stage {
       }
       if (other.referencePoint_ != null) {
         if (referencePoint_ == null) {
-          ReferencePoint = new global::Ng.Geometry.Point3D();
+          ReferencePoint = new global::Telrerix.Geometry.Point3D();
         }
         ReferencePoint.MergeFrom(other.ReferencePoint);
       }
@@ -167,7 +167,7 @@ namespace Telrerix.Stage {
             break;
           case 10: {
             if (referencePoint_ == null) {
-              ReferencePoint = new global::Ng.Geometry.Point3D();
+              ReferencePoint = new global::Telrerix.Geometry.Point3D();
             }
             input.ReadMessage(ReferencePoint);
             break;

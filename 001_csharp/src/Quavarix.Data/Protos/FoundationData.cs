@@ -171,9 +171,9 @@ namespace Telrerix.Frontend.Foundation {
     }
 
     public const int AppVersionFieldNumber = 12;
-    private global::Ng.Utils.SemVer appVersion_;
+    private global::Telrerix.Utils.SemVer appVersion_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Runtime.CompilerServices.CompilerGenerated, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public global::Ng.Utils.SemVer AppVersion {
+    public global::Telrerix.Utils.SemVer AppVersion {
       get { return appVersion_; }
       set {
         appVersion_ = value;
@@ -504,7 +504,7 @@ namespace Telrerix.Frontend.Foundation {
       keywords_.Add(other.keywords_);
       if (other.appVersion_ != null) {
         if (appVersion_ == null) {
-          AppVersion = new global::Ng.Utils.SemVer();
+          AppVersion = new global::Telrerix.Utils.SemVer();
         }
         AppVersion.MergeFrom(other.AppVersion);
       }
@@ -594,7 +594,7 @@ namespace Telrerix.Frontend.Foundation {
           }
           case 98: {
             if (appVersion_ == null) {
-              AppVersion = new global::Ng.Utils.SemVer();
+              AppVersion = new global::Telrerix.Utils.SemVer();
             }
             input.ReadMessage(AppVersion);
             break;

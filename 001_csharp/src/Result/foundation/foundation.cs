@@ -1,11 +1,11 @@
 using System;
 using Google.Protobuf.Reflection;
-using Ng.Utils;
+using Telrerix.Utils;
 using Telrerix.Element;
 using Telrerix.Sections;
 using Telrerix.Load;
 using Telrerix.Loadcase;
-using Ng.Geometry;
+using Telrerix.Geometry;
 using Telrerix.Result.Concrete;
 using Telrerix.Result.Control;
 

@@ -52,7 +52,7 @@ namespace Telrerix.Design.Soil {
 
     /// <summary>Field number for the "limit_type" field.</summary>
     public const int LimitTypeFieldNumber = 2;
-    private global::Telrerix.Design.Soil.MaxValues limitType_ = global::Telrerix.Design.Soil.MaxValues.Undefined;
+    private global::Telrerix.Design.Soil.MaxValues limitType_ = global::Telrerix.Design.Soil.MaxValues.Unspecified;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public global::Telrerix.Design.Soil.MaxValues LimitType {
       get { return limitType_; }
@@ -93,7 +93,7 @@ namespace Telrerix.Design.Soil {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override int GetHashCode() {
       int hash = 1;
-      if (LimitType != global::Telrerix.Design.Soil.MaxValues.Undefined) hash ^= LimitType.GetHashCode();
+      if (LimitType != global::Telrerix.Design.Soil.MaxValues.Unspecified) hash ^= LimitType.GetHashCode();
       if (LimitValue != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(LimitValue);
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
@@ -112,7 +112,7 @@ namespace Telrerix.Design.Soil {
     }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
-      if (LimitType != global::Telrerix.Design.Soil.MaxValues.Undefined) {
+      if (LimitType != global::Telrerix.Design.Soil.MaxValues.Unspecified) {
         output.WriteRawTag(16);
         output.WriteEnum((int) LimitType);
       }
@@ -128,7 +128,7 @@ namespace Telrerix.Design.Soil {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public int CalculateSize() {
       int size = 0;
-      if (LimitType != global::Telrerix.Design.Soil.MaxValues.Undefined) {
+      if (LimitType != global::Telrerix.Design.Soil.MaxValues.Unspecified) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) LimitType);
       }
       if (LimitValue != 0D) {
@@ -145,7 +145,7 @@ namespace Telrerix.Design.Soil {
       if (other == null) {
         return;
       }
-      if (other.LimitType != global::Telrerix.Design.Soil.MaxValues.Undefined) {
+      if (other.LimitType != global::Telrerix.Design.Soil.MaxValues.Unspecified) {
         LimitType = other.LimitType;
       }
       if (other.LimitValue != 0D) {

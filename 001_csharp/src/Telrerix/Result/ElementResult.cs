@@ -445,10 +445,10 @@ namespace Telrerix.Result {
 
     /// <summary>Field number for the "id" field.</summary>
     public const int IdFieldNumber = 4;
-    private global::Ng.Utils.ID id_;
+    private global::Telrerix.Utils.ID id_;
     [global::System.Diagnostics.DebuggerNonUserCode]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public global::Ng.Utils.ID Id {
+    public global::Telrerix.Utils.ID Id {
       get { return id_; }
       set {
         id_ = value;
@@ -581,7 +581,7 @@ namespace Telrerix.Result {
       }
       if (other.id_ != null) {
         if (id_ == null) {
-          Id = new global::Ng.Utils.ID();
+          Id = new global::Telrerix.Utils.ID();
         }
         Id.MergeFrom(other.Id);
       }
@@ -631,7 +631,7 @@ namespace Telrerix.Result {
           }
           case 34: {
             if (id_ == null) {
-              Id = new global::Ng.Utils.ID();
+              Id = new global::Telrerix.Utils.ID();
             }
             input.ReadMessage(Id);
             break;

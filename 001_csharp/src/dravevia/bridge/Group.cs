@@ -72,10 +72,10 @@ namespace Telrerix.Loadgroup {
 
     /// <summary>Field number for the "id" field.</summary>
     public const int IdFieldNumber = 1;
-    private global::Ng.Utils.ID id_;
+    private global::Telrerix.Utils.ID id_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public global::Ng.Utils.ID Id {
+    public global::Telrerix.Utils.ID Id {
       get { return id_; }
       set {
         id_ = value;
@@ -334,7 +334,7 @@ namespace Telrerix.Loadgroup {
       }
       if (other.id_ != null) {
         if (id_ == null) {
-          Id = new global::Ng.Utils.ID();
+          Id = new global::Telrerix.Utils.ID();
         }
         Id.MergeFrom(other.Id);
       }
@@ -399,7 +399,7 @@ namespace Telrerix.Loadgroup {
             break;
           case 10: {
             if (id_ == null) {
-              Id = new global::Ng.Utils.ID();
+              Id = new global::Telrerix.Utils.ID();
             }
             input.ReadMessage(Id);
             break;

@@ -482,7 +482,7 @@ public sealed class CptSettings : pb::IMessage<CptSettings>
 
     /// <summary>Field number for the "cohesion_method" field.</summary>
     public const int CohesionMethodFieldNumber = 58;
-    private global::Telrerix.Geotechnical.Cpt.CohesionMethod cohesionMethod_ = global::Telrerix.Geotechnical.Cpt.CohesionMethod.Cmethod1;
+    private global::Telrerix.Geotechnical.Cpt.CohesionMethod cohesionMethod_ = global::Telrerix.Geotechnical.Cpt.CohesionMethod.Undefined;
     [global::System.Diagnostics.DebuggerNonUserCode]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public global::Telrerix.Geotechnical.Cpt.CohesionMethod CohesionMethod {
@@ -620,7 +620,7 @@ public sealed class CptSettings : pb::IMessage<CptSettings>
       if (TensRtd != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(TensRtd);
       if (DetailedStep != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(DetailedStep);
       if (WidthStep != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(WidthStep);
-      if (CohesionMethod != global::Telrerix.Geotechnical.Cpt.CohesionMethod.Cmethod1) hash ^= CohesionMethod.GetHashCode();
+      if (CohesionMethod != global::Telrerix.Geotechnical.Cpt.CohesionMethod.Undefined) hash ^= CohesionMethod.GetHashCode();
       if (CohesionMin != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(CohesionMin);
       if (CohesionDistanceBelow != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(CohesionDistanceBelow);
       if (LoadTop != false) hash ^= LoadTop.GetHashCode();
@@ -777,7 +777,7 @@ public sealed class CptSettings : pb::IMessage<CptSettings>
         output.WriteRawTag(201, 3);
         output.WriteDouble(WidthStep);
       }
-      if (CohesionMethod != global::Telrerix.Geotechnical.Cpt.CohesionMethod.Cmethod1) {
+      if (CohesionMethod != global::Telrerix.Geotechnical.Cpt.CohesionMethod.Undefined) {
         output.WriteRawTag(208, 3);
         output.WriteEnum((int) CohesionMethod);
       }
@@ -901,7 +901,7 @@ public sealed class CptSettings : pb::IMessage<CptSettings>
       if (WidthStep != 0D) {
         size += 8 + 2;
       }
-      if (CohesionMethod != global::Telrerix.Geotechnical.Cpt.CohesionMethod.Cmethod1) {
+      if (CohesionMethod != global::Telrerix.Geotechnical.Cpt.CohesionMethod.Undefined) {
         size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) CohesionMethod);
       }
       if (CohesionMin != 0D) {
@@ -1024,7 +1024,7 @@ public sealed class CptSettings : pb::IMessage<CptSettings>
       if (other.WidthStep != 0D) {
         WidthStep = other.WidthStep;
       }
-      if (other.CohesionMethod != global::Telrerix.Geotechnical.Cpt.CohesionMethod.Cmethod1) {
+      if (other.CohesionMethod != global::Telrerix.Geotechnical.Cpt.CohesionMethod.Undefined) {
         CohesionMethod = other.CohesionMethod;
       }
       if (other.CohesionMin != 0D) {

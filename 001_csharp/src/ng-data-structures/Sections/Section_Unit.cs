@@ -4,7 +4,7 @@ using System.Diagnostics;
 using Google.Protobuf;
 using Google.Protobuf.Collections;
 using Google.Protobuf.Reflection;
-using Ng.Geometry;
+using Telrerix.Geometry;
 
 namespace Telrerix.Sections;
 

@@ -199,10 +199,10 @@ namespace Telrerix.Frontend.Column {
 
         /// <summary>Field number for the "app_version" field.</summary>
         public const int AppVersionFieldNumber = 12;
-        private global::Ng.Utils.SemVer appVersion_;
+        private global::Telrerix.Utils.SemVer appVersion_;
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        public global::Ng.Utils.SemVer AppVersion {
+        public global::Telrerix.Utils.SemVer AppVersion {
             get { return appVersion_; }
             set {
                 appVersion_ = value;
@@ -556,7 +556,7 @@ namespace Telrerix.Frontend.Column {
             keywords_.Add(other.keywords_);
             if (other.appVersion_ != null) {
                 if (appVersion_ == null) {
-                    AppVersion = new global::Ng.Utils.SemVer();
+                    AppVersion = new global::Telrerix.Utils.SemVer();
                 }
                 AppVersion.MergeFrom(other.AppVersion);
             }
@@ -649,7 +649,7 @@ namespace Telrerix.Frontend.Column {
                     }
                     case 98: {
                       if (appVersion_ == null) {
-                        AppVersion = new global::Ng.Utils.SemVer();
+                        AppVersion = new global::Telrerix.Utils.SemVer();
                       }
                       input.ReadMessage(AppVersion);
                       break;

@@ -11,7 +11,7 @@ using Telrerix.Material.Steel;
 using Telrerix.Material.Timber;
 using Telrerix.FireProtection.Timber;
 using Telrerix.FireProtection.Steel;
-using Ng.Utils;
+using Telrerix.Utils;
 using System;
 using System.Diagnostics;
 
@@ -825,7 +825,7 @@ namespace Telrerix.Material
                         }
                     case 96:
                         {
-                            OwnerType = (global::Ng.Utils.Owner)input.ReadEnum();
+                            OwnerType = (global::Telrerix.Utils.Owner)input.ReadEnum();
                             break;
                         }
                     case 106:
