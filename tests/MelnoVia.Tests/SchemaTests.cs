@@ -24,6 +24,7 @@ public class SchemaTests
             foreach (var type in descriptor.MessageTypes)
             {
                 var message = type.Parser.ParseFrom(ByteString.Empty);
+                Assert.Same(type, message.Descriptor);
                 var json = Json.Format(message);
                 Assert.Equal(message, JsonParser.Default.Parse(json, type));
             }
@@ -49,14 +50,50 @@ public class SchemaTests
             AdditionalCommands = { Commands.StirrupDesign, Commands.PunchingCheck },
         };
 
-        var fromBinary = ElementDesignSettings.Parser.ParseFrom(settings.ToByteArray());
-        var fromJson = ElementDesignSettings.Parser.ParseJson(JsonFormatter.Default.Format(settings));
+        var fromJson = RoundTrip(settings);
 
-        Assert.Equal(settings, fromBinary);
-        Assert.Equal(settings, fromJson);
         Assert.Equal(ElementDesignSettings.ElementTypeOneofCase.Beam, fromJson.ElementTypeCase);
         Assert.Equal(1.15, fromJson.PartialCoeffs.Ultimate.GammaReinforcement);
         Assert.Contains("\"SURFACE_TYPE_ROUGH\"", JsonFormatter.Default.Format(settings));
         Assert.NotEqual(settings, new ElementDesignSettings(settings) { Cot = 2.0 });
+    }
+
+    [Fact]
+    public void Design_element_settings_nest_the_generated_settings_of_each_material()
+    {
+        var settings = new Telrerix.Design.ElementDesignSettings
+        {
+            Rc = new ElementDesignSettings { Fabrication = Fabrication.InSitu, Slab = new Slab { SurfaceType = SurfaceType.Smooth } },
+            Soil = new Telrerix.Design.Soil.ElementDesignSettings
+            {
+                FoundationElementConfiguration = new Telrerix.Design.Soil.FoundationElementConfiguration
+                {
+                    SoilPunchingType = Telrerix.Design.Soil.SoilPunchingType._13,
+                    SettlementConfiguration = new Telrerix.Design.Soil.SettlementConfiguration { CheckAbsoluteSettlement = true, AbsoluteSettlement = 0.02 },
+                },
+            },
+            Timber = new Telrerix.Design.Timber.ElementDesignSettings
+            {
+                Serviceclass = Telrerix.Design.Timber.ServiceClass._2,
+                Beam = new Telrerix.Design.Timber.BeamSettings { Ksys = 1.1 },
+            },
+            General = new Telrerix.Design.General.ElementDesignSettings(),
+        };
+
+        var back = RoundTrip(settings);
+
+        Assert.Equal(0.02, back.Soil.FoundationElementConfiguration.SettlementConfiguration.AbsoluteSettlement);
+        Assert.Equal(Telrerix.Design.Timber.ElementDesignSettings.ElementOneofCase.Beam, back.Timber.ElementCase);
+        Assert.Null(back.Steel);
+    }
+
+    /// <summary>Asserts that the message comes back equal through binary and through JSON; returns the JSON copy.</summary>
+    private static T RoundTrip<T>(T message) where T : IMessage<T>, new()
+    {
+        var parser = new MessageParser<T>(() => new T());
+        Assert.Equal(message, parser.ParseFrom(message.ToByteArray()));
+        var fromJson = parser.ParseJson(JsonFormatter.Default.Format(message));
+        Assert.Equal(message, fromJson);
+        return fromJson;
     }
 }

@@ -197,7 +197,7 @@ namespace Telrerix.Reinf {
 
     /// <summary>Field number for the "distr" field.</summary>
     public const int DistrFieldNumber = 9;
-    private global::Telrerix.Reinf.Distribution distr_ = global::Telrerix.Reinf.Distribution.Evenly;
+    private global::Telrerix.Reinf.Distribution distr_ = global::Telrerix.Reinf.Distribution.Unspecified;
     /// <summary>
     /// 钢筋分布
     /// </summary>
@@ -264,7 +264,7 @@ namespace Telrerix.Reinf {
       if (Zone != global::Telrerix.Design.Concrete.BeamSide.Left) hash ^= Zone.GetHashCode();
       if (MinFreeSpace != 0) hash ^= MinFreeSpace.GetHashCode();
       if (D != 0) hash ^= D.GetHashCode();
-      if (Distr != global::Telrerix.Reinf.Distribution.Evenly) hash ^= Distr.GetHashCode();
+      if (Distr != global::Telrerix.Reinf.Distribution.Unspecified) hash ^= Distr.GetHashCode();
       hash ^= (int) numbersCase_;
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
@@ -315,7 +315,7 @@ namespace Telrerix.Reinf {
         output.WriteRawTag(64);
         output.WriteInt32(D);
       }
-      if (Distr != global::Telrerix.Reinf.Distribution.Evenly) {
+      if (Distr != global::Telrerix.Reinf.Distribution.Unspecified) {
         output.WriteRawTag(72);
         output.WriteEnum((int) Distr);
       }
@@ -351,7 +351,7 @@ namespace Telrerix.Reinf {
       if (D != 0) {
         size += 1 + pb::CodedOutputStream.ComputeInt32Size(D);
       }
-      if (Distr != global::Telrerix.Reinf.Distribution.Evenly) {
+      if (Distr != global::Telrerix.Reinf.Distribution.Unspecified) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Distr);
       }
       if (_unknownFields != null) {
@@ -386,7 +386,7 @@ namespace Telrerix.Reinf {
       if (other.D != 0) {
         D = other.D;
       }
-      if (other.Distr != global::Telrerix.Reinf.Distribution.Evenly) {
+      if (other.Distr != global::Telrerix.Reinf.Distribution.Unspecified) {
         Distr = other.Distr;
       }
       switch (other.NumbersCase) {
