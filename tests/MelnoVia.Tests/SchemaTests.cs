@@ -87,6 +87,61 @@ public class SchemaTests
         Assert.Null(back.Steel);
     }
 
+    [Fact]
+    public void Material_data_with_concrete_characteristic_values_round_trips()
+    {
+        var material = new Telrerix.Material.Data
+        {
+            Id = new Telrerix.Utils.ID { Guid = "b3f8f505-97b9-45d3-86d9-c8861ae12fbc", Name = "C30/37" },
+            Type = Telrerix.Material.Mtrl.Concrete,
+            ConData = new Telrerix.Material.Concrete.Data
+            {
+                Id = new Telrerix.Utils.ID { Name = "C30/37" },
+                Properties = new Telrerix.Material.Concrete.CharacteristicData
+                {
+                    Compression = 30, CompressionCube = 37, CompressionMean = 38, TensionMean = 2.9,
+                    ElasticityModulus = 32837, DensityClass = Telrerix.Material.Concrete.DensityClass.Regular,
+                },
+            },
+            OwnerType = Telrerix.Utils.Owner.Cs,
+            OwnerName = "office",
+        };
+
+        var back = RoundTrip(material);
+
+        Assert.Equal(Telrerix.Material.Data.PropertiesOneofCase.ConData, back.PropertiesCase);
+        Assert.Equal(2.9, back.ConData.Properties.TensionMean);
+        Assert.Contains("\"DENSITY_CLASS_REGULAR\"", JsonFormatter.Default.Format(material));
+    }
+
+    [Fact]
+    public void Load_combination_with_parts_and_coefficients_round_trips()
+    {
+        var combination = new Telrerix.Loadcombination.Data
+        {
+            Id = new Telrerix.Utils.ID { Guid = "c1", Name = "ULS" },
+            Type = Telrerix.Loadcombination.Type.Ultimate,
+            LimitState = Telrerix.Loadcombination.LimitState.Geo,
+            Coa = Telrerix.Loadcombination.CoaType._610B,
+            Parts =
+            {
+                new Telrerix.Loadcombination.CombinationPart
+                {
+                    LcaseGuid = "lc1",
+                    Coefficients = { new Telrerix.Loadcombination.Coefficient { Value = 1.35, Type = Telrerix.Loadcombination.CoefficientType.Gamma } },
+                },
+                new Telrerix.Loadcombination.CombinationPart { LcaseGuid = "lc2", FavourablePermanentLoad = true },
+            },
+            FoundationConfig = new Telrerix.Loadcombination.FoundationConfiguration { GroundWaterGuid = "gw" },
+        };
+
+        var back = RoundTrip(combination);
+
+        Assert.Equal(1.35, back.Parts[0].Coefficients[0].Value);
+        Assert.True(back.Parts[1].FavourablePermanentLoad);
+        Assert.Equal("gw", back.FoundationConfig.GroundWaterGuid);
+    }
+
     /// <summary>Asserts that the message comes back equal through binary and through JSON; returns the JSON copy.</summary>
     private static T RoundTrip<T>(T message) where T : IMessage<T>, new()
     {

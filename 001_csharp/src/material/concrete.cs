@@ -252,7 +252,7 @@ namespace Telrerix.Material.Concrete {
 
     /// <summary>Field number for the "density_class" field.</summary>
     public const int DensityClassFieldNumber = 18;
-    private global::Telrerix.Material.Concrete.DensityClass densityClass_ = global::Telrerix.Material.Concrete.DensityClass.Normal;
+    private global::Telrerix.Material.Concrete.DensityClass densityClass_ = global::Telrerix.Material.Concrete.DensityClass.Unspecified;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public global::Telrerix.Material.Concrete.DensityClass DensityClass {
       get { return densityClass_; }
@@ -315,7 +315,7 @@ namespace Telrerix.Material.Concrete {
       if (PoissonsRatio != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(PoissonsRatio);
       if (Alpha != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(Alpha);
       if (Density != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(Density);
-      if (DensityClass != global::Telrerix.Material.Concrete.DensityClass.Normal) hash ^= DensityClass.GetHashCode();
+      if (DensityClass != global::Telrerix.Material.Concrete.DensityClass.Unspecified) hash ^= DensityClass.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -401,7 +401,7 @@ namespace Telrerix.Material.Concrete {
         output.WriteRawTag(137, 1);
         output.WriteDouble(Density);
       }
-      if (DensityClass != global::Telrerix.Material.Concrete.DensityClass.Normal) {
+      if (DensityClass != global::Telrerix.Material.Concrete.DensityClass.Unspecified) {
         output.WriteRawTag(144, 1);
         output.WriteEnum((int) DensityClass);
       }
@@ -464,7 +464,7 @@ namespace Telrerix.Material.Concrete {
       if (Density != 0D) {
         size += 2 + 8;
       }
-      if (DensityClass != global::Telrerix.Material.Concrete.DensityClass.Normal) {
+      if (DensityClass != global::Telrerix.Material.Concrete.DensityClass.Unspecified) {
         size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) DensityClass);
       }
       if (_unknownFields != null) {
@@ -529,7 +529,7 @@ namespace Telrerix.Material.Concrete {
       if (other.Density != 0D) {
         Density = other.Density;
       }
-      if (other.DensityClass != global::Telrerix.Material.Concrete.DensityClass.Normal) {
+      if (other.DensityClass != global::Telrerix.Material.Concrete.DensityClass.Unspecified) {
         DensityClass = other.DensityClass;
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);

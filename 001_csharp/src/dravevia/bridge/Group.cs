@@ -154,7 +154,7 @@ namespace Telrerix.Loadgroup {
 
     /// <summary>Field number for the "loadcase_relationship" field.</summary>
     public const int LoadcaseRelationshipFieldNumber = 8;
-    private global::Telrerix.Loadgroup.LoadcaseRelationship loadcaseRelationship_ = global::Telrerix.Loadgroup.LoadcaseRelationship.NoneLr;
+    private global::Telrerix.Loadgroup.LoadcaseRelationship loadcaseRelationship_ = global::Telrerix.Loadgroup.LoadcaseRelationship.Unspecified;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public global::Telrerix.Loadgroup.LoadcaseRelationship LoadcaseRelationship {
@@ -236,7 +236,7 @@ namespace Telrerix.Loadgroup {
       if (typeCase_ == TypeOneofCase.Temporary) hash ^= Temporary.GetHashCode();
       if (typeCase_ == TypeOneofCase.Accidental) hash ^= Accidental.GetHashCode();
       if (typeCase_ == TypeOneofCase.Seismic) hash ^= Seismic.GetHashCode();
-      if (LoadcaseRelationship != global::Telrerix.Loadgroup.LoadcaseRelationship.NoneLr) hash ^= LoadcaseRelationship.GetHashCode();
+      if (LoadcaseRelationship != global::Telrerix.Loadgroup.LoadcaseRelationship.Unspecified) hash ^= LoadcaseRelationship.GetHashCode();
       hash ^= loadcaseId_.GetHashCode();
       hash ^= (int) typeCase_;
       if (_unknownFields != null) {
@@ -284,7 +284,7 @@ namespace Telrerix.Loadgroup {
         output.WriteRawTag(50);
         output.WriteMessage(Seismic);
       }
-      if (LoadcaseRelationship != global::Telrerix.Loadgroup.LoadcaseRelationship.NoneLr) {
+      if (LoadcaseRelationship != global::Telrerix.Loadgroup.LoadcaseRelationship.Unspecified) {
         output.WriteRawTag(64);
         output.WriteEnum((int) LoadcaseRelationship);
       }
@@ -316,7 +316,7 @@ namespace Telrerix.Loadgroup {
       if (typeCase_ == TypeOneofCase.Seismic) {
         size += 1 + pb::CodedOutputStream.ComputeMessageSize(Seismic);
       }
-      if (LoadcaseRelationship != global::Telrerix.Loadgroup.LoadcaseRelationship.NoneLr) {
+      if (LoadcaseRelationship != global::Telrerix.Loadgroup.LoadcaseRelationship.Unspecified) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) LoadcaseRelationship);
       }
       size += loadcaseId_.CalculateSize(_repeated_loadcaseId_codec);
@@ -338,7 +338,7 @@ namespace Telrerix.Loadgroup {
         }
         Id.MergeFrom(other.Id);
       }
-      if (other.LoadcaseRelationship != global::Telrerix.Loadgroup.LoadcaseRelationship.NoneLr) {
+      if (other.LoadcaseRelationship != global::Telrerix.Loadgroup.LoadcaseRelationship.Unspecified) {
         LoadcaseRelationship = other.LoadcaseRelationship;
       }
       loadcaseId_.Add(other.loadcaseId_);

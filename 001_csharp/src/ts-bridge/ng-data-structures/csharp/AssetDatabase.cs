@@ -146,7 +146,7 @@ namespace Telrerix.Assets {
 
     /// <summary>Field number for the "annex" field.</summary>
     public const int AnnexFieldNumber = 101;
-    private global::Telrerix.Eurocode.Annex annex_ = global::Telrerix.Eurocode.Annex.N;
+    private global::Telrerix.Eurocode.Annex annex_ = global::Telrerix.Eurocode.Annex.Unspecified;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public global::Telrerix.Eurocode.Annex Annex {
       get { return annex_; }
@@ -179,7 +179,7 @@ namespace Telrerix.Assets {
 
     /// <summary>Field number for the "family" field.</summary>
     public const int FamilyFieldNumber = 104;
-    private global::Telrerix.Sections.SectionType family_ = global::Telrerix.Sections.SectionType.Rectangular;
+    private global::Telrerix.Sections.SectionType family_ = global::Telrerix.Sections.SectionType.Unspecified;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public global::Telrerix.Sections.SectionType Family {
       get { return family_; }
@@ -239,10 +239,10 @@ namespace Telrerix.Assets {
       if (OwnerType != global::Telrerix.Utils.Owner.Unknown) hash ^= OwnerType.GetHashCode();
       if (OwnerName.Length != 0) hash ^= OwnerName.GetHashCode();
       if (Id != 0) hash ^= Id.GetHashCode();
-      if (Annex != global::Telrerix.Eurocode.Annex.N) hash ^= Annex.GetHashCode();
+      if (Annex != global::Telrerix.Eurocode.Annex.Unspecified) hash ^= Annex.GetHashCode();
       if (Name.Length != 0) hash ^= Name.GetHashCode();
       if (Material != global::Telrerix.Sections.MaterialCategory.Steel) hash ^= Material.GetHashCode();
-      if (Family != global::Telrerix.Sections.SectionType.Rectangular) hash ^= Family.GetHashCode();
+      if (Family != global::Telrerix.Sections.SectionType.Unspecified) hash ^= Family.GetHashCode();
       if (data_ != null) hash ^= Data.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
@@ -293,7 +293,7 @@ namespace Telrerix.Assets {
         output.WriteRawTag(80);
         output.WriteInt32(Id);
       }
-      if (Annex != global::Telrerix.Eurocode.Annex.N) {
+      if (Annex != global::Telrerix.Eurocode.Annex.Unspecified) {
         output.WriteRawTag(168, 6);
         output.WriteEnum((int) Annex);
       }
@@ -305,7 +305,7 @@ namespace Telrerix.Assets {
         output.WriteRawTag(184, 6);
         output.WriteEnum((int) Material);
       }
-      if (Family != global::Telrerix.Sections.SectionType.Rectangular) {
+      if (Family != global::Telrerix.Sections.SectionType.Unspecified) {
         output.WriteRawTag(192, 6);
         output.WriteEnum((int) Family);
       }
@@ -345,7 +345,7 @@ namespace Telrerix.Assets {
       if (Id != 0) {
         size += 1 + pb::CodedOutputStream.ComputeInt32Size(Id);
       }
-      if (Annex != global::Telrerix.Eurocode.Annex.N) {
+      if (Annex != global::Telrerix.Eurocode.Annex.Unspecified) {
         size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) Annex);
       }
       if (Name.Length != 0) {
@@ -354,7 +354,7 @@ namespace Telrerix.Assets {
       if (Material != global::Telrerix.Sections.MaterialCategory.Steel) {
         size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) Material);
       }
-      if (Family != global::Telrerix.Sections.SectionType.Rectangular) {
+      if (Family != global::Telrerix.Sections.SectionType.Unspecified) {
         size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) Family);
       }
       if (data_ != null) {
@@ -395,7 +395,7 @@ namespace Telrerix.Assets {
       if (other.Id != 0) {
         Id = other.Id;
       }
-      if (other.Annex != global::Telrerix.Eurocode.Annex.N) {
+      if (other.Annex != global::Telrerix.Eurocode.Annex.Unspecified) {
         Annex = other.Annex;
       }
       if (other.Name.Length != 0) {
@@ -404,7 +404,7 @@ namespace Telrerix.Assets {
       if (other.Material != global::Telrerix.Sections.MaterialCategory.Steel) {
         Material = other.Material;
       }
-      if (other.Family != global::Telrerix.Sections.SectionType.Rectangular) {
+      if (other.Family != global::Telrerix.Sections.SectionType.Unspecified) {
         Family = other.Family;
       }
       if (other.data_ != null) {

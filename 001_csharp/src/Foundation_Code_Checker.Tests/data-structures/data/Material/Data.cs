@@ -116,7 +116,7 @@ namespace Telrerix.Material
 
         /// <summary>Field number for the "type" field.</summary>
         public const int TypeFieldNumber = 2;
-        private Mtrl type_ = Mtrl.NotDefined;
+        private Mtrl type_ = Mtrl.Unspecified;
         /// <summary>
         /// type of material (elastic or plastic)
         /// </summary>
@@ -408,7 +408,7 @@ namespace Telrerix.Material
         {
             int hash = 1;
             if (id_ != null) hash ^= Id.GetHashCode();
-            if (Type != Mtrl.NotDefined) hash ^= Type.GetHashCode();
+            if (Type != Mtrl.Unspecified) hash ^= Type.GetHashCode();
             if (propertiesCase_ == PropertiesOneofCase.ConData) hash ^= ConData.GetHashCode();
             if (propertiesCase_ == PropertiesOneofCase.SteelData) hash ^= SteelData.GetHashCode();
             if (propertiesCase_ == PropertiesOneofCase.TimberData) hash ^= TimberData.GetHashCode();
@@ -454,7 +454,7 @@ namespace Telrerix.Material
                 output.WriteRawTag(10);
                 output.WriteMessage(Id);
             }
-            if (Type != Mtrl.NotDefined)
+            if (Type != Mtrl.Unspecified)
             {
                 output.WriteRawTag(16);
                 output.WriteEnum((int)Type);
@@ -530,7 +530,7 @@ namespace Telrerix.Material
             {
                 size += 1 + pb::CodedOutputStream.ComputeMessageSize(Id);
             }
-            if (Type != Mtrl.NotDefined)
+            if (Type != Mtrl.Unspecified)
             {
                 size += 1 + pb::CodedOutputStream.ComputeEnumSize((int)Type);
             }
@@ -602,7 +602,7 @@ namespace Telrerix.Material
                 }
                 Id.MergeFrom(other.Id);
             }
-            if (other.Type != Mtrl.NotDefined)
+            if (other.Type != Mtrl.Unspecified)
             {
                 Type = other.Type;
             }
