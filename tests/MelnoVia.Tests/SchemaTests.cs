@@ -142,6 +142,53 @@ public class SchemaTests
         Assert.Equal("gw", back.FoundationConfig.GroundWaterGuid);
     }
 
+    [Fact]
+    public void Foundation_front_end_project_with_structure_stage_and_soil_model_round_trips()
+    {
+        var element = new Telrerix.Stage.Element
+        {
+            Guid = "fnd",
+            Rc = new Telrerix.Stage.RC
+            {
+                RcSpecifics = { new Telrerix.Stage.RCSpecific { Guid = "c30", ExposureClass = Telrerix.Stage.ExposureClass.Xc2 } },
+                LifeCategory = Telrerix.Stage.LifeCategory.L50,
+            },
+        };
+        var project = new Telrerix.Frontend.Foundation.Project
+        {
+            Meta = new Telrerix.Frontend.Foundation.ProjectMeta { Name = "Pad", App = Telrerix.Frontend.General.SimplexApp.Foundation },
+            Data = new Telrerix.Project.Data
+            {
+                Input = new Telrerix.Input.Data
+                {
+                    Structures =
+                    {
+                        new Telrerix.Structure.Data
+                        {
+                            Cc = Telrerix.Structure.ConsequenceClass.Class2,
+                            Elements = { new Telrerix.Element.Data { Id = new Telrerix.Utils.ID { Guid = "fnd" }, Critical = true } },
+                            Stages = { new Telrerix.Stage.Data { Elems = { element }, LcombGuids = { "c1" } } },
+                        },
+                    },
+                    SoilModel = new Telrerix.SoilModel.Data
+                    {
+                        Soils = { new Telrerix.SoilModel.Soil { LimitDepth = -10, SoilStratumGuids = { "s1" } } },
+                        BoreHoles = { new Telrerix.SoilModel.Borehole { SoilStratumTopLevels = { 0, -2.5 } } },
+                        GroundWaters = { new Telrerix.SoilModel.GroundWater() },
+                    },
+                    Ec = new Telrerix.Eurocode.DesignConfiguration { NationalAnnex = Telrerix.Eurocode.Annex.Denmark },
+                },
+            },
+        };
+
+        var back = RoundTrip(project);
+
+        var stageElement = back.Data.Input.Structures[0].Stages[0].Elems[0];
+        Assert.Equal(Telrerix.Stage.Element.MaterialSpecificOneofCase.Rc, stageElement.MaterialSpecificCase);
+        Assert.Equal(Telrerix.Stage.RCSpecific.ClimateOneofCase.ExposureClass, stageElement.Rc.RcSpecifics[0].ClimateCase);
+        Assert.Equal(-2.5, back.Data.Input.SoilModel.BoreHoles[0].SoilStratumTopLevels[1]);
+    }
+
     /// <summary>Asserts that the message comes back equal through binary and through JSON; returns the JSON copy.</summary>
     private static T RoundTrip<T>(T message) where T : IMessage<T>, new()
     {
