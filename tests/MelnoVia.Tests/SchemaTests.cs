@@ -189,6 +189,44 @@ public class SchemaTests
         Assert.Equal(-2.5, back.Data.Input.SoilModel.BoreHoles[0].SoilStratumTopLevels[1]);
     }
 
+    [Fact]
+    public void Foundation_result_with_analysis_design_and_punching_round_trips()
+    {
+        var result = new Telrerix.Result.Foundation.Data
+        {
+            ResultAnalysis =
+            {
+                new Telrerix.Result.Foundation.DetailedFoundationAnalysis
+                {
+                    AnalysisType = Telrerix.Result.Control.AnalysisTypeFoundation.AnalysisTypeSoilPunching,
+                    Load = new Telrerix.Result.Foundation.FoundationForce { V = -350, Mx = 20 },
+                    Settlement = 0.012,
+                },
+            },
+            ResultDesign =
+            {
+                new Telrerix.Result.Foundation.DetailedFoundationDesign
+                {
+                    BearingResult = new Telrerix.Result.Foundation.BearingRes { RD = 900, Vd = 420, Utilization = 0.47 },
+                    MaterialName = "Sand",
+                },
+            },
+            Utilization = 0.81,
+            ResultPunching = new Telrerix.Result.Foundation.RCPunchingCheckConcreteCompression
+            {
+                Beta = 1.15, U1 = 4.2, PerimeterPointsU1 = { new Telrerix.Geometry.Point2D { X = 0.5, Y = -0.5 } }, Utilization = 0.81,
+            },
+            ResultDssse = new Telrerix.Result.Foundation.RCDSSSE { Mrdx = 120, Utilization = 0.3 },
+        };
+
+        var back = RoundTrip(result);
+
+        Assert.Equal(-350, back.ResultAnalysis[0].Load.V);
+        Assert.Equal(0.47, back.ResultDesign[0].BearingResult.Utilization);
+        Assert.Equal(-0.5, back.ResultPunching.PerimeterPointsU1[0].Y);
+        Assert.Equal(120, back.ResultDssse.Mrdx);
+    }
+
     /// <summary>Asserts that the message comes back equal through binary and through JSON; returns the JSON copy.</summary>
     private static T RoundTrip<T>(T message) where T : IMessage<T>, new()
     {

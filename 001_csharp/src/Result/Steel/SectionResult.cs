@@ -64,7 +64,6 @@ public sealed class SectionResult : pb::IMessage<SectionResult>
     return new SectionResult(this);
   }
 
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public const int EffectiveClassFourFieldNumber = 1;
   private global::Telrerix.Result.Steel.EffectiveClassFour effectiveClassFour_;
@@ -80,7 +79,6 @@ public sealed class SectionResult : pb::IMessage<SectionResult>
     }
   }
 
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public const int Shear1FieldNumber = 2;
   private global::Telrerix.Result.Steel.ShearResistance shear1_;
@@ -93,7 +91,6 @@ public sealed class SectionResult : pb::IMessage<SectionResult>
     }
   }
 
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public const int Shear2FieldNumber = 3;
   private global::Telrerix.Result.Steel.ShearResistance shear2_;
@@ -106,7 +103,6 @@ public sealed class SectionResult : pb::IMessage<SectionResult>
     }
   }
 
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public const int TorsionalFieldNumber = 4;
   private global::Telrerix.Result.Steel.TorsionalResistance torsional_;
@@ -119,7 +115,6 @@ public sealed class SectionResult : pb::IMessage<SectionResult>
     }
   }
 
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public const int ShearStressFieldNumber = 5;
   private global::Telrerix.Result.Steel.ShearStress shearStress_;
@@ -132,7 +127,6 @@ public sealed class SectionResult : pb::IMessage<SectionResult>
     }
   }
 
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public const int NormalStressFieldNumber = 6;
   private global::Telrerix.Result.Steel.NormalStress normalStress_;
@@ -145,7 +139,6 @@ public sealed class SectionResult : pb::IMessage<SectionResult>
     }
   }
 
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public const int PureNormalResistanceFieldNumber = 7;
   private global::Telrerix.Result.Steel.PureNormalResistance pureNormalResistance_;
@@ -158,7 +151,6 @@ public sealed class SectionResult : pb::IMessage<SectionResult>
     }
   }
 
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public const int NormalFieldNumber = 8;
   private global::Telrerix.Result.Steel.NormalCapacity normal_;
@@ -171,7 +163,6 @@ public sealed class SectionResult : pb::IMessage<SectionResult>
     }
   }
 
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public const int Flexural1FieldNumber = 9;
   private global::Telrerix.Result.Steel.Flexural flexural1_;
@@ -184,7 +175,6 @@ public sealed class SectionResult : pb::IMessage<SectionResult>
     }
   }
 
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public const int Flexural2FieldNumber = 10;
   private global::Telrerix.Result.Steel.Flexural flexural2_;
@@ -197,7 +187,6 @@ public sealed class SectionResult : pb::IMessage<SectionResult>
     }
   }
 
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public const int FlexuralTorsionalFieldNumber = 11;
   private global::Telrerix.Result.Steel.FlexuralTorsional flexuralTorsional_;
@@ -210,7 +199,6 @@ public sealed class SectionResult : pb::IMessage<SectionResult>
     }
   }
 
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public const int LateralTorsionalTopFieldNumber = 12;
   private global::Telrerix.Result.Steel.LateralTorsional lateralTorsionalTop_;
@@ -223,7 +211,6 @@ public sealed class SectionResult : pb::IMessage<SectionResult>
     }
   }
 
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public const int LateralTorsionalBottomFieldNumber = 13;
   private global::Telrerix.Result.Steel.LateralTorsional lateralTorsionalBottom_;
@@ -236,7 +223,6 @@ public sealed class SectionResult : pb::IMessage<SectionResult>
     }
   }
 
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public const int Interaction1FieldNumber = 14;
   private global::Telrerix.Result.Steel.Interaction interaction1_;
@@ -249,7 +235,6 @@ public sealed class SectionResult : pb::IMessage<SectionResult>
     }
   }
 
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public const int Interaction2FieldNumber = 15;
   private global::Telrerix.Result.Steel.Interaction interaction2_;
@@ -262,7 +247,6 @@ public sealed class SectionResult : pb::IMessage<SectionResult>
     }
   }
 
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public const int Interaction2NdFieldNumber = 16;
   private global::Telrerix.Result.Steel.Interaction2nd interaction2Nd_;
@@ -275,7 +259,6 @@ public sealed class SectionResult : pb::IMessage<SectionResult>
     }
   }
 
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public const int WebFieldNumber = 17;
   private global::Telrerix.Result.Steel.Web web_;
@@ -288,7 +271,6 @@ public sealed class SectionResult : pb::IMessage<SectionResult>
     }
   }
 
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public const int ControlDataFieldNumber = 18;
   private static readonly pb::FieldCodec<global::Telrerix.Result.Control.ControlData> _repeated_controlData_codec

@@ -52,7 +52,7 @@ public sealed class LateralTorsional : pb::IMessage<LateralTorsional>
 
   /// <summary>Field number for the "LateralTorsionalMethod" field.</summary>
   public const int LateralTorsionalMethodFieldNumber = 1;
-  private global::Telrerix.Design.Steel.LateralTorsionalMethod lateralTorsionalMethod_ = global::Telrerix.Design.Steel.LateralTorsionalMethod.Undefined;
+  private global::Telrerix.Design.Steel.LateralTorsionalMethod lateralTorsionalMethod_ = global::Telrerix.Design.Steel.LateralTorsionalMethod.Unspecified;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public global::Telrerix.Design.Steel.LateralTorsionalMethod LateralTorsionalMethod {
     get { return lateralTorsionalMethod_; }
@@ -165,7 +165,7 @@ public sealed class LateralTorsional : pb::IMessage<LateralTorsional>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public override int GetHashCode() {
     int hash = 1;
-    if (LateralTorsionalMethod != global::Telrerix.Design.Steel.LateralTorsionalMethod.Undefined) hash ^= LateralTorsionalMethod.GetHashCode();
+    if (LateralTorsionalMethod != global::Telrerix.Design.Steel.LateralTorsionalMethod.Unspecified) hash ^= LateralTorsionalMethod.GetHashCode();
     if (bucklingFactors_ != null) hash ^= BucklingFactors.GetHashCode();
     if (MbRd != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(MbRd);
     if (mcr_ != null) hash ^= Mcr.GetHashCode();
@@ -190,7 +190,7 @@ public sealed class LateralTorsional : pb::IMessage<LateralTorsional>
   }
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
-    if (LateralTorsionalMethod != global::Telrerix.Design.Steel.LateralTorsionalMethod.Undefined) {
+    if (LateralTorsionalMethod != global::Telrerix.Design.Steel.LateralTorsionalMethod.Unspecified) {
       output.WriteRawTag(8);
       output.WriteEnum((int) LateralTorsionalMethod);
     }
@@ -230,7 +230,7 @@ public sealed class LateralTorsional : pb::IMessage<LateralTorsional>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public int CalculateSize() {
     int size = 0;
-    if (LateralTorsionalMethod != global::Telrerix.Design.Steel.LateralTorsionalMethod.Undefined) {
+    if (LateralTorsionalMethod != global::Telrerix.Design.Steel.LateralTorsionalMethod.Unspecified) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) LateralTorsionalMethod);
     }
     if (bucklingFactors_ != null) {
@@ -265,7 +265,7 @@ public sealed class LateralTorsional : pb::IMessage<LateralTorsional>
     if (other == null) {
       return;
     }
-    if (other.LateralTorsionalMethod != global::Telrerix.Design.Steel.LateralTorsionalMethod.Undefined) {
+    if (other.LateralTorsionalMethod != global::Telrerix.Design.Steel.LateralTorsionalMethod.Unspecified) {
       LateralTorsionalMethod = other.LateralTorsionalMethod;
     }
     if (other.bucklingFactors_ != null) {
