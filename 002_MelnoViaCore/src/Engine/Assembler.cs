@@ -2,9 +2,8 @@ using MelnoVia.Generic;
 using MelnoVia.Loading;
 using MelnoVia.Settings.Soil;
 using MelnoVia.Settings.Concrete;
-using MelnoVia.UI.Core.Model.MainModel;
-using static Ng.ReinforcedConcrete.Reinforcement;
-using Simplex = Ng.Project;
+using static Telrerix.ReinforcedConcrete.Reinforcement;
+using Simplex = Telrerix.Project;
 using Simplex_Frontend = Telrerix.Frontend.Foundation;
 using MelnoVia.Foundations;
 
@@ -107,7 +106,7 @@ namespace MelnoVia.Engine
 			{
 				Telrerix.Load.Data load = new()
 				{
-					Type = Telrerix.Load.Type.Foundation,
+					Type = j < 3 ? Telrerix.Load.Type.Force : Telrerix.Load.Type.Moment,
 					Distribution = Telrerix.Load.DistributionType.Point,
 					Positions = { point },
 					Values = { values[j] },
@@ -123,11 +122,29 @@ namespace MelnoVia.Engine
 		{
 			Telrerix.Loadcase.Data loadcase = new()
 			{
-				Type = Telrerix.Loadcase.Type.LinearStatic,
-				Category = Telrerix.Loadcase.Category.Variable,
+				Type = Telrerix.Loadcase.Type.PermanentLoad,
+				Category = Telrerix.Loadcase.Category.A,
 				Id = new() { Guid = "loadcase" + proj.Input.Structures[0].Loading.Loadcases.Count.ToString(), Name = "loadcase" + proj.Input.Structures[0].Loading.Loadcases.Count.ToString() }
 			};
 			proj.Input.Structures[0].Loading.Loadcases.Add(loadcase);
+		}
+
+		private static void AddLoadCombination(this Simplex.Data proj, FoundationLoad fndLoad)
+		{
+			Telrerix.Loadcombination.Data combination = new()
+			{
+				Type = Extension.ToSimplex(fndLoad.CombinationType),
+				Parts =
+				{
+					new Telrerix.Loadcombination.CombinationPart
+					{
+						LcaseGuid = proj.Input.Structures[0].Loading.Loadcases.Last().Id.Guid,
+						Coefficients = { new Telrerix.Loadcombination.Coefficient { Value = 1, Type = Telrerix.Loadcombination.CoefficientType.Base } }
+					}
+				},
+				Id = new() { Guid = "loadcombination" + proj.Input.Structures[0].Loading.Combinations.Count.ToString(), Name = "loadcombination" + proj.Input.Structures[0].Loading.Combinations.Count.ToString() }
+			};
+			proj.Input.Structures[0].Loading.Combinations.Add(combination);
 		}
 
 		internal static void AddSoilModel(this Simplex.Data proj, Soil soil)

@@ -1,4 +1,4 @@
-using Ng.Geometry;
+using Telrerix.Geometry;
 using Simplex = Telrerix.Foundation;
 
 
@@ -22,7 +22,7 @@ namespace MelnoVia.Foundations
             }
             set
             {
-                if (value.MaterialType != Materials.MaterialType.Concrete)
+                if (value.MaterialType != MaterialType.Concrete)
                 {
                     throw new ArgumentException("Material must be of type Concrete!");
                 }

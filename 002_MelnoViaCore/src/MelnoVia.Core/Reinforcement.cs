@@ -70,7 +70,7 @@ namespace MelnoVia
                     Zone = Engine.Extension.ToSimplex(rebar.Layer.Zone),
                     MinFreeSpace = 30,
                     D = (int)concrCover,
-                    Distr = Telrerix.Reinf.Distribution.Constant
+                    Distr = Telrerix.Reinf.Distribution.Even
                 };
                 layers.Add(lay);
             }

@@ -1,4 +1,4 @@
-using Simplex = Ng.SoilModel;
+using Simplex = Telrerix.SoilModel;
 
 namespace MelnoVia.Foundations
 {

@@ -1,4 +1,4 @@
-using Simplex = Ng.SoilModel;
+using Simplex = Telrerix.SoilModel;
 using System.Drawing;
 using MelnoVia.Settings.Soil;
 
@@ -98,7 +98,7 @@ namespace MelnoVia.Foundations
             Materials.Material mtrl = Materials.Material.Soil("Simple soil", Materials.SoilMaterialProperties.Drained(35, 0, 18000, 10000, 2e7));
             mtrl.Color = Color.FromArgb(150, Color.SandyBrown);
             Stratum stratum =new(mtrl);
-            Borehole borehole = new(new() { stratum }, new() { 0 }, new(0,0,0), 0, 0);
+            Borehole borehole = new(new List<Stratum> { stratum }, new() { 0 }, new(0,0,0), 0, 0);
             return new Soil()
             {
                 RunSoilCalculation = false,

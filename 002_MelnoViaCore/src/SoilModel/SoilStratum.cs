@@ -1,5 +1,5 @@
 using Materials = MelnoVia.Materials;
-using Simplex = Ng.SoilModel;
+using Simplex = Telrerix.SoilModel;
 using MelnoVia.Materials;
 using System.Drawing;
 

@@ -16,13 +16,13 @@ namespace MelnoVia.Engine
 
         internal static Telrerix.Eurocode.Annex ToSimplex(this Settings.Annex annex) => annex switch
         {
-            Settings.Annex.Standard => Telrerix.Eurocode.Annex.None,
+            Settings.Annex.Standard => Telrerix.Eurocode.Annex.Common,
             Settings.Annex.Denmark => Telrerix.Eurocode.Annex.Denmark,
             Settings.Annex.Finland => Telrerix.Eurocode.Annex.Finland,
             Settings.Annex.GreatBritain => Telrerix.Eurocode.Annex.GreatBritain,
             Settings.Annex.Norway => Telrerix.Eurocode.Annex.Norway,
             Settings.Annex.Sweden => Telrerix.Eurocode.Annex.Sweden,
-            _ => Telrerix.Eurocode.Annex.None
+            _ => Telrerix.Eurocode.Annex.Common
         };
 
         internal static Ng.Structure.ReliabilityClass ToSimplex(this Settings.ReliabilityClass consequence) => consequence switch
@@ -74,27 +74,27 @@ namespace MelnoVia.Engine
 
         internal static Telrerix.Design.Soil.DesignApproach ToSimplex(this Settings.Soil.DesignApproach designApproach) => designApproach switch
         {
-            Settings.Soil.DesignApproach.Approach1 => Telrerix.Design.Soil.DesignApproach.Approach1,
-            Settings.Soil.DesignApproach.Approach2 => Telrerix.Design.Soil.DesignApproach.Approach2,
-            Settings.Soil.DesignApproach.Approach3 => Telrerix.Design.Soil.DesignApproach.Approach3,
-            _ => Telrerix.Design.Soil.DesignApproach.Approach1
+            Settings.Soil.DesignApproach.Approach1 => Telrerix.Design.Soil.DesignApproach._1,
+            Settings.Soil.DesignApproach.Approach2 => Telrerix.Design.Soil.DesignApproach._2,
+            Settings.Soil.DesignApproach.Approach3 => Telrerix.Design.Soil.DesignApproach._3,
+            _ => Telrerix.Design.Soil.DesignApproach._1
         };
 
         internal static Telrerix.Design.Soil.GeotechnicalCategory ToSimplex(this Settings.Soil.GeotechnicalCategory geotechnicalCategory) => geotechnicalCategory switch
         {
-            Settings.Soil.GeotechnicalCategory.Category1 => Telrerix.Design.Soil.GeotechnicalCategory.Category1,
-            Settings.Soil.GeotechnicalCategory.Category2 => Telrerix.Design.Soil.GeotechnicalCategory.Category2,
-            Settings.Soil.GeotechnicalCategory.Category3 => Telrerix.Design.Soil.GeotechnicalCategory.Category3,
-            _ => Telrerix.Design.Soil.GeotechnicalCategory.Category1
+            Settings.Soil.GeotechnicalCategory.Category1 => Telrerix.Design.Soil.GeotechnicalCategory._1,
+            Settings.Soil.GeotechnicalCategory.Category2 => Telrerix.Design.Soil.GeotechnicalCategory._2,
+            Settings.Soil.GeotechnicalCategory.Category3 => Telrerix.Design.Soil.GeotechnicalCategory._3,
+            _ => Telrerix.Design.Soil.GeotechnicalCategory._1
         };
 
         internal static Telrerix.Design.Soil.SoilPunchingType ToSimplex(this Settings.Soil.SoilPunching soilPunching) => soilPunching switch
         {
-            Settings.Soil.SoilPunching.TypeWidth12 => Telrerix.Design.Soil.SoilPunchingType.WidthOverTwelve,
-            Settings.Soil.SoilPunching.Type12 => Telrerix.Design.Soil.SoilPunchingType.TwelveMetersPerimeter,
-            Settings.Soil.SoilPunching.Type13 => Telrerix.Design.Soil.SoilPunchingType.ThirteenMetersPerimeter,
-            Settings.Soil.SoilPunching.Type14 => Telrerix.Design.Soil.SoilPunchingType.FourteenMetersPerimeter,
-            _ => Telrerix.Design.Soil.SoilPunchingType.TwelveMetersPerimeter
+            Settings.Soil.SoilPunching.TypeWidth12 => Telrerix.Design.Soil.SoilPunchingType.Width12,
+            Settings.Soil.SoilPunching.Type12 => Telrerix.Design.Soil.SoilPunchingType._12,
+            Settings.Soil.SoilPunching.Type13 => Telrerix.Design.Soil.SoilPunchingType._13,
+            Settings.Soil.SoilPunching.Type14 => Telrerix.Design.Soil.SoilPunchingType._14,
+            _ => Telrerix.Design.Soil.SoilPunchingType._12
         };
 
         internal static Telrerix.Design.Soil.FoundationDistribution ToSimplex(this Settings.Concrete.FoundationDistribution foundationDistribution) => foundationDistribution switch
@@ -143,16 +143,16 @@ namespace MelnoVia.Engine
 
         internal static Telrerix.Loadcombination.CoaType ToSimplex(this Loading.CoaType coaType) => coaType switch
         {
-            Loading.CoaType.Eq610 => Telrerix.Loadcombination.CoaType.Eq610,
-            Loading.CoaType.Eq610A => Telrerix.Loadcombination.CoaType.Eq610A,
-            Loading.CoaType.Eq610B => Telrerix.Loadcombination.CoaType.Eq610B,
-            Loading.CoaType.Eq610A3 => Telrerix.Loadcombination.CoaType.Eq610A3,
-            Loading.CoaType.Eq610B4 => Telrerix.Loadcombination.CoaType.Eq610B4,
-            Loading.CoaType.Eq6105 => Telrerix.Loadcombination.CoaType.Eq6105,
-            Loading.CoaType.Eq611AB => Telrerix.Loadcombination.CoaType.Eq611Ab,
-            Loading.CoaType.Eq614B => Telrerix.Loadcombination.CoaType.Eq614B,
-            Loading.CoaType.Eq615B => Telrerix.Loadcombination.CoaType.Eq615B,
-            Loading.CoaType.Eq616B => Telrerix.Loadcombination.CoaType.Eq616B,
+            Loading.CoaType.Eq610 => Telrerix.Loadcombination.CoaType._610,
+            Loading.CoaType.Eq610A => Telrerix.Loadcombination.CoaType._610A,
+            Loading.CoaType.Eq610B => Telrerix.Loadcombination.CoaType._610B,
+            Loading.CoaType.Eq610A3 => Telrerix.Loadcombination.CoaType._610A3,
+            Loading.CoaType.Eq610B4 => Telrerix.Loadcombination.CoaType._610B4,
+            Loading.CoaType.Eq6105 => Telrerix.Loadcombination.CoaType._6105,
+            Loading.CoaType.Eq611AB => Telrerix.Loadcombination.CoaType._611Ab,
+            Loading.CoaType.Eq614B => Telrerix.Loadcombination.CoaType._614B,
+            Loading.CoaType.Eq615B => Telrerix.Loadcombination.CoaType._615B,
+            Loading.CoaType.Eq616B => Telrerix.Loadcombination.CoaType._616B,
             _ => Telrerix.Loadcombination.CoaType.Unspecified
         };
 
@@ -185,8 +185,8 @@ namespace MelnoVia.Engine
 
         internal static Telrerix.Loadcombination.GeoType ToSimplex(this Loading.GeoType geoType) => geoType switch
         {
-            Loading.GeoType.Type1 => Telrerix.Loadcombination.GeoType.Type1,
-            Loading.GeoType.Type2 => Telrerix.Loadcombination.GeoType.Type2,
+            Loading.GeoType.Type1 => Telrerix.Loadcombination.GeoType._1,
+            Loading.GeoType.Type2 => Telrerix.Loadcombination.GeoType._2,
             _ => Telrerix.Loadcombination.GeoType.Unspecified
         };
 
@@ -261,22 +261,22 @@ namespace MelnoVia.Engine
 
         internal static Telrerix.Material.Soil.MaterialModel ToSimplex(this Materials.SoilMaterialModel soilMaterialModel) => soilMaterialModel switch
         {
-            Materials.SoilMaterialModel.NoSettlement => Telrerix.Material.Soil.MaterialModel.NoSettlement,
+            Materials.SoilMaterialModel.NoSettlement => Telrerix.Material.Soil.MaterialModel.Nosettlement,
             Materials.SoilMaterialModel.Linear => Telrerix.Material.Soil.MaterialModel.Linear,
             Materials.SoilMaterialModel.Log => Telrerix.Material.Soil.MaterialModel.Log,
-            Materials.SoilMaterialModel.OverConsolidated => Telrerix.Material.Soil.MaterialModel.OverConsolidated,
+            Materials.SoilMaterialModel.OverConsolidated => Telrerix.Material.Soil.MaterialModel.Overconsolidated,
             Materials.SoilMaterialModel.Generic => Telrerix.Material.Soil.MaterialModel.Generic,
             _ => Telrerix.Material.Soil.MaterialModel.Unspecified
         };
 
         internal static Telrerix.Design.Concrete.BeamSide ToSimplex(this FoundationSide side) => side switch
         {
-            FoundationSide.Start => Telrerix.Design.Concrete.BeamSide.Row1,
-            FoundationSide.End => Telrerix.Design.Concrete.BeamSide.Row2,
-            FoundationSide.Bottom => Telrerix.Design.Concrete.BeamSide.Custom3,
-            FoundationSide.Right => Telrerix.Design.Concrete.BeamSide.Custom4,
-            FoundationSide.Top => Telrerix.Design.Concrete.BeamSide.Custom5,
-            FoundationSide.Left => Telrerix.Design.Concrete.BeamSide.Custom6,
+            FoundationSide.Start => Telrerix.Design.Concrete.BeamSide.Start,
+            FoundationSide.End => Telrerix.Design.Concrete.BeamSide.End,
+            FoundationSide.Bottom => Telrerix.Design.Concrete.BeamSide.Bottom,
+            FoundationSide.Right => Telrerix.Design.Concrete.BeamSide.Right,
+            FoundationSide.Top => Telrerix.Design.Concrete.BeamSide.Top,
+            FoundationSide.Left => Telrerix.Design.Concrete.BeamSide.Left,
             _ => Telrerix.Design.Concrete.BeamSide.Unspecified
         };
 

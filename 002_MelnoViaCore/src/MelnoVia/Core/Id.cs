@@ -1,4 +1,4 @@
-using Ng.Input;
+using Telrerix.Input;
 using Telrerix.Stage;
 
 namespace MelnoVia

@@ -1,3 +1,5 @@
+extern alias SimplexEngine;
+using Simplex = SimplexEngine::Simplex;
 using Telrerix.Frontend.Foundation;
 using MelnoVia.Engine;
 using MelnoVia.Generic;

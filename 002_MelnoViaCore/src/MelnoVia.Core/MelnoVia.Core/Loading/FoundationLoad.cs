@@ -1,5 +1,5 @@
 using MelnoVia.Generic;
-using MelnoVia.Utils;
+using static MelnoVia.Utils;
 
 using System;
 

@@ -1,6 +1,7 @@
+using MelnoVia.Engine;
 using MelnoVia.Generic;
 using MelnoVia.Geometry;
-using MelnoVia.Utils;
+using static MelnoVia.Utils;
 
 using System;
 using System.Collections.Generic;

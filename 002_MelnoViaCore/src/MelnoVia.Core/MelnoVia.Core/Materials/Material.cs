@@ -1,9 +1,11 @@
+extern alias SimplexEngine;
+using Simplex = SimplexEngine::Simplex;
 using Telrerix.Material;
 
 using MelnoVia.Engine;
 using MelnoVia.Generic;
 using MelnoVia.UI;
-using MelnoVia.Utils;
+using static MelnoVia.Utils;
 
 using System;
 using System.Drawing;
@@ -204,7 +206,7 @@ namespace MelnoVia.Materials
                 double characteristicStrengthCube = characteristicStrength + 8;
                 if (characteristicStrength <= 50)
                 {
-                    return 0.3 * (Math.Pow(characteristicStrengthCube, 2.0 / 3));
+                    return 0.3 * (Math.Pow(characteristicStrength, 2.0 / 3));
                 }
                 else
                 {

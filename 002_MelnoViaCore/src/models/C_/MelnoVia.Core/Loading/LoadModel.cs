@@ -1,5 +1,5 @@
 using MelnoVia.Foundations;
-using Ng.Loading;
+using Telrerix.Loading;
 
 namespace MelnoVia.Loading;
 

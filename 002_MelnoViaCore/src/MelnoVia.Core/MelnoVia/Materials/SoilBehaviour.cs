@@ -1,0 +1,10 @@
+namespace MelnoVia.Materials;
+
+public enum SoilBehaviour
+{
+    Unspecified,
+    Undrained,
+    Drained,
+    Combined,
+    Rock
+}

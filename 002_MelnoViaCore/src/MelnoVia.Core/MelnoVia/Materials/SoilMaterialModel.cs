@@ -1,0 +1,10 @@
+namespace MelnoVia.Materials;
+
+public enum SoilMaterialModel
+{
+    NoSettlement,
+    Linear,
+    Log,
+    OverConsolidated,
+    Generic
+}

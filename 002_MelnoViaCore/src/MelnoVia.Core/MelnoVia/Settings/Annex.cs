@@ -1,0 +1,11 @@
+namespace MelnoVia.Settings;
+
+public enum Annex
+{
+    Standard,
+    Denmark,
+    Finland,
+    GreatBritain,
+    Norway,
+    Sweden
+}

@@ -1,0 +1,9 @@
+namespace MelnoVia.Settings.Concrete;
+
+public enum FctmType
+{
+    Unspecified,
+    Fctm,
+    FctmFl,
+    FctmXi
+}

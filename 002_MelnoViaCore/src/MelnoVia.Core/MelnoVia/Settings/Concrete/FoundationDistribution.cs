@@ -1,0 +1,7 @@
+namespace MelnoVia.Settings.Concrete;
+
+public enum FoundationDistribution
+{
+    Elastic,
+    Plastic
+}

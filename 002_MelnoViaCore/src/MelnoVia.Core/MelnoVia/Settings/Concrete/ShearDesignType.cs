@@ -1,0 +1,8 @@
+namespace MelnoVia.Settings.Concrete;
+
+public enum ShearDesignType
+{
+    Unspecified,
+    WithoutShearReinforcement,
+    WithShearReinforcement
+}

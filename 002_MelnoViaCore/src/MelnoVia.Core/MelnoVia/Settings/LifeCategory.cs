@@ -1,0 +1,8 @@
+namespace MelnoVia.Settings;
+
+public enum LifeCategory
+{
+    L20,
+    L50,
+    L100
+}

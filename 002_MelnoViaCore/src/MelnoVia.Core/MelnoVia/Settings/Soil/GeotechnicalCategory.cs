@@ -1,0 +1,8 @@
+namespace MelnoVia.Settings.Soil;
+
+public enum GeotechnicalCategory
+{
+    Category1,
+    Category2,
+    Category3
+}
