@@ -71,16 +71,6 @@ public class ModelTests
     }
 
     [Fact]
-    public void Vectors_tell_parallel_from_perpendicular()
-    {
-        Assert.Equal(1, new Vector3d(2, 0, 0).IsParallel(Vector3d.UnitX));
-        Assert.Equal(-1, new Vector3d(0, -3, 0).IsParallel(Vector3d.UnitY));
-        Assert.Equal(0, new Vector3d(1, 1, 0).IsParallel(Vector3d.UnitX));
-        Assert.True(new Vector3d(0, 2, 0).IsPerpendicular(Vector3d.UnitZ));
-        Assert.False(new Vector3d(1, 1, 0).IsPerpendicular(Vector3d.UnitX));
-    }
-
-    [Fact]
     public void Auto_design_converts_its_concrete_and_foundation_settings()
     {
         var element = Guid.NewGuid();

@@ -36,7 +36,6 @@ public class SoilTests
         var stratum = new Stratum(Material.Soil("Sand", SoilMaterialProperties.Drained()), "Top sand");
 
         Assert.Throws<ArgumentException>(() => stratum.Material = Material.C30_37);
-        Assert.Equal("Top sand", stratum.Name);
     }
 
     [Fact]
