@@ -103,5 +103,7 @@ public class ModelTests
         Assert.Equal(new[] { Telrerix.Design.Concrete.BeamSide.Bottom, Telrerix.Design.Concrete.BeamSide.Top }, settings.Concrete.Distances.Select(d => d.Side));
         Assert.Equal((0.3, 0.9, 0.1), (settings.Foundation.Height.Min, settings.Foundation.Height.Max, settings.Foundation.Height.Step));
         Assert.Equal(0.5, settings.Foundation.Width.Min);
+        Assert.Null(new AutoDesign().ConvertTo().Settings.Single().Concrete);
+        Assert.Empty(new AutoDesign.Concrete().ConvertTo().Distances);
     }
 }

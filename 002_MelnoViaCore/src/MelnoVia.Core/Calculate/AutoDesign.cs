@@ -27,8 +27,8 @@ public class AutoDesign
         {
             ElementGuid = ElementGuid.ToString(),
             LimitUtilization = UtilisationLimit,
-            Concrete = ConcreteSettings.ConvertTo(),
-            Foundation = FoundationSettings.ConvertTo()
+            Concrete = ConcreteSettings?.ConvertTo(),
+            Foundation = FoundationSettings?.ConvertTo()
         };
     }
 
@@ -40,7 +40,7 @@ public class AutoDesign
 
         public Guid RnfrMatGuid { get; set; }
 
-        public List<CoverAndSpace> Distances { get; set; }
+        public List<CoverAndSpace> Distances { get; set; } = [];
 
         public Telrerix.EndpointArgs.CommonApiFunctions.AutoDesignConcrete ConvertTo() => new()
         {
