@@ -22,7 +22,7 @@ namespace MelnoVia.Materials
         /// <summary>
         /// Color of the material (default colors are selected based on the type of the material).
         /// </summary>
-        public Color Color { get => _color; set => _color = value; }
+        public Color Color { get => _color.IsEmpty ? DefaultColorSelector() : _color; set => _color = value; }
 
         /// <summary>
         /// Optional material additional information.
@@ -91,7 +91,7 @@ namespace MelnoVia.Materials
         /// </summary>
         private Material() : base()
         {
-            _color = DefaultColorSelector();
+            _color = Color.Empty;
         }
 
         /// <summary>
