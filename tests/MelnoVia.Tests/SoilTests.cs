@@ -57,6 +57,7 @@ public class SoilTests
         Assert.Equal(new[] { 0.0, -2 }, borehole.SoilStratumTopLevels);
         Assert.Equal(-1.5, borehole.GroundWaterLevels.Single());
         Assert.Equal((5.0, 6.0), (borehole.Placement.X, borehole.Placement.Y));
+        Assert.Equal(-0.5, Build.Soil(groundLevel: -0.5).Boreholes[0].ConvertTo().FinalGroundLevel);
         Assert.Equal(soil.Stratums[1].Material.Id.Guid.ToString(), stratum.SoilMaterialGuid);
         Assert.Equal(soil.GroundWater.Id.Guid.ToString(), soil.GroundWater.ConvertTo().Id.Guid);
     }

@@ -57,8 +57,8 @@ namespace MelnoVia.Foundations
         {
             return new Simplex.Borehole()
             {
-                FinalGroundLevel = 0,
-                TopOfSlopeFinalGroundLevel = 0,
+                FinalGroundLevel = GroundLevel,
+                TopOfSlopeFinalGroundLevel = GroundLevel,
                 GroundWaterLevels = { GroundWaterLevel },
                 SoilStratumTopLevels = { StratumTopLevels },
                 Id = Id.ConvertTo(),
