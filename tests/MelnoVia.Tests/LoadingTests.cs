@@ -14,6 +14,10 @@ public class LoadingTests
 
         var model = new LoadModel(new List<Load>(), new List<LoadCase> { Build.Case("G") });
         Assert.Throws<ArgumentException>(() => model.AddLoadCase(Build.Case("G")));
+
+        var load = Load.PointLoad(-10, new Point3d(0, 0, 0), Vector3d.UnitZ, Build.Case("Q"));
+        Assert.Equal("Q", new LoadModel(load).LoadCases.Single().Name);
+        Assert.Equal("Q", new LoadModel(new List<Load> { load }).LoadCases.Single().Name);
     }
 
     [Fact]

@@ -48,9 +48,9 @@ class LoadModel
     /// REM: A new load model has to include at least one load case
     /// </summary>
     internal LoadModel(){}
-    public LoadModel(Load load):this(new List<Load> { load }, new List<LoadCase>(), new List<LoadCombination>()) { }
+    public LoadModel(Load load):this(new List<Load> { load }, new List<LoadCase> { load.LoadCase }, new List<LoadCombination>()) { }
     public LoadModel(Load load, LoadCase loadCase) : this(new List<Load> { load }, new List<LoadCase> { loadCase }, new List<LoadCombination>()) { }
-    public LoadModel(List<Load> loads):this(loads,new List<LoadCase>(),new List<LoadCombination>()) { }
+    public LoadModel(List<Load> loads):this(loads,loads.Select(l => l.LoadCase).Distinct().ToList(),new List<LoadCombination>()) { }
     public LoadModel(List<Load> loads, List<LoadCase> loadCases) : this(loads, loadCases, new List<LoadCombination>()) { }
     public LoadModel(List<Load> loads, List<LoadCase> loadCases, List<LoadCombination> combinations)
     {
